@@ -154,7 +154,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         }
         private void NumericUpDown_muikm_ValueChanged(object sender, EventArgs e)
         {
-            s_senden += GlobalRef.s_modul + "muikm " + ((int)(numericUpDown_muikm.Value * teiler_zeit)).ToString() + "\r";
+            s_senden += GlobalRef.s_modul + "mumess " + ((int)(numericUpDown_muikm.Value * teiler_zeit)).ToString() + "\r";
             muikm_abfragen = true;
         }
 

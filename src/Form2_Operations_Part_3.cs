@@ -365,6 +365,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             this.button_uiver_plus1.TabIndex = 80;
             this.button_uiver_plus1.Text = "+";
             this.button_uiver_plus1.UseVisualStyleBackColor = true;
+            this.button_uiver_plus1.Click += new System.EventHandler(this.Button_uiver_plus1_Click);
             //
             // button_uiver_minus1000
             //
@@ -377,6 +378,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             this.button_uiver_minus1000.TabIndex = 75;
             this.button_uiver_minus1000.Text = "--";
             this.button_uiver_minus1000.UseVisualStyleBackColor = true;
+            this.button_uiver_minus1000.Click += new System.EventHandler(this.Button_uiver_minus1000_Click);
             //
             // button_uiver_minus100
             //
@@ -389,6 +391,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             this.button_uiver_minus100.TabIndex = 77;
             this.button_uiver_minus100.Text = "--";
             this.button_uiver_minus100.UseVisualStyleBackColor = true;
+            this.button_uiver_minus100.Click += new System.EventHandler(this.Button_uiver_minus100_Click);
             //
             // button_uiver_minus10
             //
@@ -401,6 +404,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             this.button_uiver_minus10.TabIndex = 79;
             this.button_uiver_minus10.Text = "--";
             this.button_uiver_minus10.UseVisualStyleBackColor = true;
+            this.button_uiver_minus10.Click += new System.EventHandler(this.Button_uiver_minus10_Click);
             //
             // button_uiver_plus100
             //
@@ -413,6 +417,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             this.button_uiver_plus100.TabIndex = 76;
             this.button_uiver_plus100.Text = "+";
             this.button_uiver_plus100.UseVisualStyleBackColor = true;
+            this.button_uiver_plus100.Click += new System.EventHandler(this.Button_uiver_plus100_Click);
             //
             // button_uiver_plus1000
             //
@@ -425,6 +430,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             this.button_uiver_plus1000.TabIndex = 74;
             this.button_uiver_plus1000.Text = "+";
             this.button_uiver_plus1000.UseVisualStyleBackColor = true;
+            this.button_uiver_plus1000.Click += new System.EventHandler(this.Button_uiver_plus1000_Click);
             //
             // numericUpDown_uiver
             //
@@ -452,6 +458,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             this.button_uiver_plus10.TabIndex = 78;
             this.button_uiver_plus10.Text = "+";
             this.button_uiver_plus10.UseVisualStyleBackColor = true;
+            this.button_uiver_plus10.Click += new System.EventHandler(this.Button_uiver_plus10_Click);
             //
             // label_uiver
             //

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace JJ_Calibration_Electronic_Loads_V5x
+{
+  static class Program
+  {
+    /// <summary>
+    /// Startet die Anwendung mit dem Startfenster Form1.
+    /// </summary>
+    [STAThread]
+    static void Main()
+    {
+      Application.EnableVisualStyles();
+      Application.SetCompatibleTextRenderingDefault(false);
+      Application.Run(new Form1());
+    }
+  }
+}
