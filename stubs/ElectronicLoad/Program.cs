@@ -4,6 +4,8 @@
 //
 // Options: --typ d|e|f  --klasse 0|1|4  --optionen [m][a][s][v]  --code CODE  --ui MILLIVOLT
 //          --set NAME=VALUE (repeatable)  --log FILE (every command received, one a line)
+//          --familie N (the first type byte; 9 is the family the program accepts)
+//          --unbekannt NAME (a query this device does not know)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,7 +24,8 @@ namespace ElectronicLoad
 
         static readonly Dictionary<string, string> werte = new Dictionary<string, string>();
         static readonly Dictionary<string, string> gespeichert = new Dictionary<string, string>();
-        static byte typ = 5, klasse = 0, optionen = 0;
+        static byte familie = 9, typ = 5, klasse = 0, optionen = 0;
+        static string unbekannt = "";
         static string code = "1234";
         static long ui = 12000;
         static bool entsperrt, schreibschutz = true;
@@ -49,6 +52,8 @@ namespace ElectronicLoad
                     if (wert.Contains("v")) optionen |= 16;
                 }
                 else if (args[i] == "--code") code = wert;
+                else if (args[i] == "--familie") familie = byte.Parse(wert);
+                else if (args[i] == "--unbekannt") unbekannt = wert;
                 else if (args[i] == "--ui") ui = long.Parse(wert);
                 else if (args[i] == "--set") werte[wert.Split('=')[0]] = wert.Split('=')[1];
                 else if (args[i] == "--log") log = new StreamWriter(wert, true) { AutoFlush = true };
@@ -94,13 +99,13 @@ namespace ElectronicLoad
                 byte[] kopf = Encoding.ASCII.GetBytes("typx=");
                 byte[] ganz = new byte[kopf.Length + 6];
                 kopf.CopyTo(ganz, 0);
-                new byte[] { 9, klasse, optionen, typ, (byte)'\n', (byte)'\r' }.CopyTo(ganz, kopf.Length);
+                new byte[] { familie, klasse, optionen, typ, (byte)'\n', (byte)'\r' }.CopyTo(ganz, kopf.Length);
                 return ganz;
             }
             if (name.EndsWith("?") && wert == null)
             {
                 name = name.TrimEnd('?');
-                string gelesen = Lesen(name);
+                string gelesen = name == unbekannt ? null : Lesen(name);
                 return gelesen == null ? Text("Befehl unbekannt") : Text(name + "=" + gelesen);
             }
             if (name == "abgl" || name == "abglnkw")
