@@ -76,13 +76,13 @@ namespace JJ_Calibration_Electronic_Loads_V5x.Tests
             Post(() => control.GetType().GetMethod("PerformClick").Invoke(control, null));
         }
 
-        /// <summary>Waits for a MessageBox, presses the button that gives the result, returns its text.</summary>
-        public static string Answer(DialogResult result)
+        /// <summary>Waits for a MessageBox, presses the button with this caption, returns its text.</summary>
+        public static string Answer(string button)
         {
             Form box = null;
             WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null, "a MessageBox");
             string text = Do(() => Field<string>(box, "msgbox_text"));
-            Post(() => box.Controls.OfType<Button>().First(b => b.DialogResult == result).PerformClick());
+            Post(() => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick());
             WaitFor(() => !Application.OpenForms.Cast<Form>().Contains(box), "the MessageBox to close");
             return text;
         }
@@ -133,7 +133,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x.Tests
         /// <summary>command: what answers on the port; null for the emulated load.</summary>
         public Load(string[] args, string command = null)
         {
-            string exe = Path.Combine(Path.GetDirectoryName(typeof(Load).Assembly.Location), "ElectronicLoad.exe");
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ElectronicLoad.exe");
             command = command ?? "mono " + exe + " --log " + log + " " + string.Join(" ", args);
             socat = Process.Start(new ProcessStartInfo("socat", "pty,link=" + Port + ",raw,echo=0 \"EXEC:" + command + ",pty,raw,echo=0\"") { UseShellExecute = false });
             Ui.WaitFor(() => File.Exists(Port), "the port");
@@ -164,6 +164,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x.Tests
             if (!socat.HasExited) socat.Kill();
             socat.WaitForExit();
             File.Delete(log);
+            File.Delete(Port);
         }
     }
 }
