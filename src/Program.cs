@@ -12,7 +12,6 @@ namespace JJ_Calibration_Electronic_Loads_V5x
     static void Main()
     {
       Application.EnableVisualStyles();
-      Application.SetCompatibleTextRenderingDefault(false);
       Application.Run(new Form1());
     }
   }
