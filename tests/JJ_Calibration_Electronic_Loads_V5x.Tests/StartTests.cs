@@ -72,7 +72,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x.Tests
         }
 
         [Fact]
-        public void English_rewrites_Form1_and_Form2_opens_in_English()
+        public void English_rewrites_Form1_and_Form2_and_Form3_open_in_English()
         {
             Form1 form1 = Ui.StartForm1();
             try
@@ -85,6 +85,11 @@ namespace JJ_Calibration_Electronic_Loads_V5x.Tests
                 Form2 form2 = Ui.WaitOpen<Form2>();
                 Assert.StartsWith("Calibration software", Ui.Do(() => form2.Text));
                 Assert.Equal("Actual values", Ui.Do(() => Ui.Field<Label>(form2, "label_ist").Text));
+                Ui.Click(form2, "button_eichdaten");
+                Form3 form3 = Ui.WaitOpen<Form3>();
+                Assert.Equal("Adjustment data", Ui.Do(() => form3.Text));
+                Assert.Equal("Close", Ui.Do(() => Ui.Field<Button>(form3, "button_schliessen").Text));
+                Ui.Do(() => form3.Close());
                 Ui.Do(() => form2.Close());
                 Ui.Click(form1, "radioButton_deutsch");
                 Ui.WaitFor(() => form1.Text.StartsWith("Bediensoftware") && !GlobalRef.english, "German caption");
