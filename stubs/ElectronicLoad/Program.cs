@@ -23,7 +23,6 @@ namespace ElectronicLoad
         static readonly string[] Mittelwerte = { "mui", "mii", "mumess" };
 
         static readonly Dictionary<string, string> werte = new Dictionary<string, string>();
-        static readonly Dictionary<string, string> gespeichert = new Dictionary<string, string>();
         static byte familie = 9, typ = 5, klasse = 0, optionen = 0;
         static string unbekannt = "";
         static string code = "1234";
@@ -124,9 +123,8 @@ namespace ElectronicLoad
                 }
                 if (name.EndsWith("s") && Array.IndexOf(Abgleichwerte, name.Substring(0, name.Length - 1)) >= 0)
                 {
-                    if (!entsperrt || schreibschutz) return Text("Fehler");
-                    gespeichert[name.Substring(0, name.Length - 1)] = werte[name.Substring(0, name.Length - 1)];
-                    return null;
+                    // The value is kept as it stands; only a save behind write protection fails.
+                    return !entsperrt || schreibschutz ? Text("Fehler") : null;
                 }
                 return Text("Befehl unbekannt");
             }
@@ -146,10 +144,10 @@ namespace ElectronicLoad
             bool abgleich = Array.IndexOf(Abgleichwerte, name) >= 0;
             if (!mittelwert && !abgleich && Array.IndexOf(Sollwerte, name) < 0) return Text("Befehl unbekannt");
             long zahl;
-            string ziffern = mittelwert && wert.EndsWith("ms") ? wert.Substring(0, wert.Length - 2) : wert;
-            if (!long.TryParse(ziffern, out zahl)) return Text("Wert falsch");
+            bool ms = mittelwert && wert.EndsWith("ms");
+            if (!long.TryParse(ms ? wert.Substring(0, wert.Length - 2) : wert, out zahl)) return Text("Wert falsch");
             if (abgleich && !entsperrt) return Text("Fehler");
-            werte[name] = (mittelwert && wert.EndsWith("ms") ? zahl * 1000 : zahl).ToString();
+            werte[name] = (ms ? zahl * 1000 : zahl).ToString();
             return null;
         }
 
