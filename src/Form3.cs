@@ -4,9 +4,9 @@ using System.Windows.Forms;
 namespace JJ_Calibration_Electronic_Loads_V5x
 {
   /// <summary>
-  /// Eichdaten: liest Abgleichdatum, Abgleichzaehler und die Offsets und Verstaerkungen des
-  /// Geraets ueber einen eigenen Port und listet sie. Form2 schliesst seinen Port, solange dieses
-  /// Fenster offen ist.
+  /// Adjustment data: reads the adjustment date, the adjustment counter and the offsets and gains of
+  /// the device over its own port and lists them. Form2 closes its port while this window is
+  /// open.
   /// </summary>
   public partial class Form3 : System.Windows.Forms.Form
   {
@@ -21,13 +21,13 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         Text = "Adjustment data";
         button_schliessen.Text = "Close";
       }
-      // Ohne Geraet (Vorschau) wird wie in Form2 kein Port geoeffnet.
+      // Without a device (preview) no port is opened, as in Form2.
       if (!GlobalRef.vorschau)
         Eichdaten_lesen();
     }
     /// <summary>
-    /// Fragt die Werte der Reihe nach ab, in der Reihenfolge und unter den Bedingungen von
-    /// Form2.Button_speichern_alle_Click. Der erste Fehler bricht das Lesen ab.
+    /// Queries the values one after another, in the order and under the conditions of
+    /// Form2.Button_speichern_alle_Click. The first error stops the reading.
     /// </summary>
     private void Eichdaten_lesen()
     {
@@ -45,7 +45,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         serialPort1.PortName = GlobalRef.com_port;
         serialPort1.BaudRate = GlobalRef.baudrate;
         serialPort1.Open();
-        // Antworten auf Form2-Abfragen, die nach dem Schliessen seines Ports kamen, verwerfen.
+        // Discard answers to Form2's queries that arrived after its port was closed.
         serialPort1.DiscardInBuffer();
         foreach (string name in namen.Split(' '))
           textBox_eichdaten.AppendText(name + " = " + Wert_lesen(name) + "\r\n");
@@ -59,9 +59,9 @@ namespace JJ_Calibration_Electronic_Loads_V5x
       }
     }
     /// <summary>
-    /// Sendet "name?" und liefert den Text hinter '=' der Antwort "name=wert\n\r". Das CR einer
-    /// vorigen Antwort steht noch vorn und wird entfernt. Ohne Antwort wirft ReadTo nach
-    /// ReadTimeout eine TimeoutException.
+    /// Sends "name?" and returns the text after '=' of the answer "name=value\n\r". The CR of a
+    /// previous answer is still in front and is removed. Without an answer ReadTo throws a
+    /// TimeoutException after ReadTimeout.
     /// </summary>
     private string Wert_lesen(string name)
     {

@@ -1,8 +1,8 @@
 namespace JJ_Calibration_Electronic_Loads_V5x
 {
   /// <summary>
-  /// Gemeinsame Werte der Fenster: Form1 fuellt sie beim Verbinden oder in der Vorschau, Form2 und
-  /// Form3 lesen sie.
+  /// Values shared by the windows: Form1 fills them when connecting or in the preview, Form2 and
+  /// Form3 read them.
   /// </summary>
   public static class GlobalRef
   {

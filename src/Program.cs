@@ -6,7 +6,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
   static class Program
   {
     /// <summary>
-    /// Startet die Anwendung mit dem Startfenster Form1.
+    /// Starts the application with the start window Form1.
     /// </summary>
     [STAThread]
     static void Main()

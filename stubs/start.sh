@@ -16,5 +16,7 @@ load=$!
 trap 'kill $load 2>/dev/null' EXIT
 while [ ! -e "$port" ]; do sleep 0.1; done
 export MONO_IOMAP=all
+# The program expects a German system: Form2 saves and shows the date as dd.MM.yyyy.
+export LANG=de_DE.UTF-8
 LD_PRELOAD="$here/ptyshim.so" mono "$here/Launcher/bin/Debug/net48/Launcher.exe" \
   "$here/../src/bin/Debug/net48/JJ_Calibration_Electronic_Loads_V5x.exe"
