@@ -10,6 +10,14 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         // Zeichen empfangen
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // DataReceived comes on a worker thread: the reply is handled on the UI thread, and
+            // only while the port is still open, since it may be closed before the call arrives.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e);
+                return;
+            }
+            if (serialPort1.IsOpen == false) return;
             int i_result;
             int i_pos;
             int i_benutztebits;

@@ -22,6 +22,9 @@ namespace JJ_Calibration_Electronic_Loads_V5x.Tests
 
         static Ui()
         {
+            // As under a debugger on Windows: a control touched off the UI thread (for example
+            // from DataReceived, which comes on a worker thread) throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             ManualResetEventSlim ready = new ManualResetEventSlim();
             Control created = null;
             Thread thread = new Thread(() =>
