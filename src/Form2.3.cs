@@ -178,6 +178,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             AddOwnedForm(Form3);
             
             Form3.ShowDialog();
+            Form3.Dispose();
 
             Port_oeffnen();
         }
@@ -218,7 +219,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 
             if (GlobalRef.typ_e == true) s_senden += GlobalRef.s_modul + "r >\r";
 
-            s_senden += (GlobalRef.s_modul + "id 0\r" + GlobalRef.s_modul + GlobalRef.s_modul + "is " + ((int)(GlobalRef.maxis * GlobalRef.teiler_is)).ToString() + "\r" +
+            s_senden += (GlobalRef.s_modul + "id 0\r" + GlobalRef.s_modul + "is " + ((int)(GlobalRef.maxis * GlobalRef.teiler_is)).ToString() + "\r" +
                 GlobalRef.s_modul + "shutd 0\r");
         }
 
@@ -229,7 +230,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         {
             Button_abgleich();
 
-            s_senden += (GlobalRef.s_modul + "is 0\r" + GlobalRef.s_modul + GlobalRef.s_modul + "r >\r" + GlobalRef.s_modul + "id " + ((int)(GlobalRef.maxid * GlobalRef.teiler_id)).ToString() + "\r" +
+            s_senden += (GlobalRef.s_modul + "is 0\r" + GlobalRef.s_modul + "r >\r" + GlobalRef.s_modul + "id " + ((int)(GlobalRef.maxid * GlobalRef.teiler_id)).ToString() + "\r" +
                 GlobalRef.s_modul + "shutd 0\r");
         }
 
