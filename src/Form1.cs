@@ -326,7 +326,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 
       // Timeout after 51 ticks of the 10 ms timer, in practice longer because WinForms timers are
       // coarse. progressBar1.Maximum is 50, matching this count.
-      if (timer1_zaehler > 50)
+      else if (timer1_zaehler > 50)
       {      
         timer1.Enabled = false; 
         progressBar1.Value = 0;
@@ -454,7 +454,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
       GlobalRef.r_bereich_1s = true;
       GlobalRef.r_bereich_10s = true;
       GlobalRef.r_bereich_100s = false;
-      GlobalRef.maxr = 100000;
+      GlobalRef.maxr = 10000;
       GlobalRef.teiler_r = 10.0M;
       GlobalRef.vorschau = true;
 
