@@ -382,6 +382,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         Form2 form2 = new Form2();
         AddOwnedForm(form2);
         form2.ShowDialog();
+        form2.Dispose();
 
         serialPort1.PortName = GlobalRef.com_port;
         serialPort1.BaudRate = GlobalRef.baudrate;
@@ -432,6 +433,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
       Form2 form2 = new Form2();
       AddOwnedForm(form2);
       form2.ShowDialog();
+      form2.Dispose();
     }
     private void Button_vorschau_el_e_Click(object sender, EventArgs e)
     {
@@ -461,6 +463,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
       Form2 form2 = new Form2();
       AddOwnedForm(form2);
       form2.ShowDialog();
+      form2.Dispose();
     }
     private void Button_vorschau_el_f_Click(object sender, EventArgs e)
     {
@@ -490,6 +493,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
       Form2 form2 = new Form2();
       AddOwnedForm(form2);
       form2.ShowDialog();
+      form2.Dispose();
     }
   }
 }
