@@ -69,13 +69,13 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			//panel_uminof
 			//
-			this.panel_uminof.Controls.Add((Control)this.button_uminof_minus100);
-			this.panel_uminof.Controls.Add((Control)this.button_uminof_minus10);
-			this.panel_uminof.Controls.Add((Control)this.button_uminof_minus1);
-			this.panel_uminof.Controls.Add((Control)this.button_uminof_plus10);
-			this.panel_uminof.Controls.Add((Control)this.button_uminof_plus100);
-			this.panel_uminof.Controls.Add((Control)this.numericUpDown_uminof);
-			this.panel_uminof.Controls.Add((Control)this.button_uminof_plus1);
+			this.panel_uminof.Controls.Add(this.button_uminof_minus100);
+			this.panel_uminof.Controls.Add(this.button_uminof_minus10);
+			this.panel_uminof.Controls.Add(this.button_uminof_minus1);
+			this.panel_uminof.Controls.Add(this.button_uminof_plus10);
+			this.panel_uminof.Controls.Add(this.button_uminof_plus100);
+			this.panel_uminof.Controls.Add(this.numericUpDown_uminof);
+			this.panel_uminof.Controls.Add(this.button_uminof_plus1);
 			this.panel_uminof.Location = new Point(54, 25);
 			this.panel_uminof.Name = "panel_uminof";
 			this.panel_uminof.Size = new Size(85, 90);
@@ -152,10 +152,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_uminof.Font = new Font("Tahoma", 21.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.numericUpDown_uminof.ForeColor = Color.Black;
 			this.numericUpDown_uminof.Location = new Point(2, 24);
-			Int32[] __uminof_Value = new int[4];
-			__uminof_Value[0] = 128;
-			__uminof_Value[1] = 0;
-			this.numericUpDown_uminof.Maximum = new decimal(__uminof_Value);
+			this.numericUpDown_uminof.Maximum = new decimal(new int[] { 128, 0, 0, 0 });
 			this.numericUpDown_uminof.Name = "numericUpDown_uminof";
 			this.numericUpDown_uminof.Size = new Size(80, 43);
 			this.numericUpDown_uminof.TabIndex = 303;
@@ -201,8 +198,8 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			this.panel_erc.BackColor = Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(237)))), ((int)(((byte)(251)))));
 			this.panel_erc.BorderStyle = BorderStyle.FixedSingle;
-			this.panel_erc.Controls.Add((Control)this.numericUpDown_erc);
-			this.panel_erc.Controls.Add((Control)this.label_erc);
+			this.panel_erc.Controls.Add(this.numericUpDown_erc);
+			this.panel_erc.Controls.Add(this.label_erc);
 			this.panel_erc.Location = new Point(515, 375);
 			this.panel_erc.Name = "panel_erc";
 			this.panel_erc.Size = new Size(150, 50);
@@ -215,9 +212,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_erc.Font = new Font("Tahoma", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.numericUpDown_erc.ForeColor = Color.Black;
 			this.numericUpDown_erc.Location = new Point(85, 10);
-			Int32[] __erc_Value = new int[4];
-			__erc_Value[0] = 7;
-			this.numericUpDown_erc.Maximum = new decimal(__erc_Value);
+			this.numericUpDown_erc.Maximum = new decimal(new int[] { 7, 0, 0, 0 });
 			this.numericUpDown_erc.Name = "numericUpDown_erc";
 			this.numericUpDown_erc.Size = new Size(60, 30);
 			this.numericUpDown_erc.TabIndex = 389;
@@ -239,125 +234,125 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			this.panel_abgleich_r.BackColor = Color.MintCream;
 			this.panel_abgleich_r.BorderStyle = BorderStyle.FixedSingle;
-			this.panel_abgleich_r.Controls.Add((Control)this.panel_uver);
-			this.panel_abgleich_r.Controls.Add((Control)this.label_rver);
-			this.panel_abgleich_r.Controls.Add((Control)this.button_speichern_r);
-			this.panel_abgleich_r.Controls.Add((Control)this.button_start_r);
-			this.panel_abgleich_r.Controls.Add((Control)this.panel_uof);
-			this.panel_abgleich_r.Controls.Add((Control)this.label_rof);
-			this.panel_abgleich_r.Controls.Add((Control)this.label_abgleich_r);
+			this.panel_abgleich_r.Controls.Add(this.panel_rver);
+			this.panel_abgleich_r.Controls.Add(this.label_rver);
+			this.panel_abgleich_r.Controls.Add(this.button_speichern_r);
+			this.panel_abgleich_r.Controls.Add(this.button_start_r);
+			this.panel_abgleich_r.Controls.Add(this.panel_rof);
+			this.panel_abgleich_r.Controls.Add(this.label_rof);
+			this.panel_abgleich_r.Controls.Add(this.label_abgleich_r);
 			this.panel_abgleich_r.Location = new Point(5, 515);
 			this.panel_abgleich_r.Name = "panel_abgleich_r";
 			this.panel_abgleich_r.Size = new Size(305, 165);
 			this.panel_abgleich_r.TabIndex = 201;
 			this.panel_abgleich_r.Visible = false;
 			//
-			//panel_uver
+			//panel_rver
 			//
-			this.panel_uver.Controls.Add((Control)this.button_uver_minus1);
-			this.panel_uver.Controls.Add((Control)this.button_uver_plus1);
-			this.panel_uver.Controls.Add((Control)this.button_uver_minus1000);
-			this.panel_uver.Controls.Add((Control)this.button_uver_minus100);
-			this.panel_uver.Controls.Add((Control)this.button_uver_minus10);
-			this.panel_uver.Controls.Add((Control)this.button_uver_plus100);
-			this.panel_uver.Controls.Add((Control)this.button_uver_plus1000);
-			this.panel_uver.Controls.Add((Control)this.numericUpDown_rver);
-			this.panel_uver.Controls.Add((Control)this.button_uver_plus10);
-			this.panel_uver.Location = new Point(195, 25);
-			this.panel_uver.Name = "panel_uver";
-			this.panel_uver.Size = new Size(100, 90);
-			this.panel_uver.TabIndex = 213;
+			this.panel_rver.Controls.Add(this.button_rver_minus1);
+			this.panel_rver.Controls.Add(this.button_rver_plus1);
+			this.panel_rver.Controls.Add(this.button_rver_minus1000);
+			this.panel_rver.Controls.Add(this.button_rver_minus100);
+			this.panel_rver.Controls.Add(this.button_rver_minus10);
+			this.panel_rver.Controls.Add(this.button_rver_plus100);
+			this.panel_rver.Controls.Add(this.button_rver_plus1000);
+			this.panel_rver.Controls.Add(this.numericUpDown_rver);
+			this.panel_rver.Controls.Add(this.button_rver_plus10);
+			this.panel_rver.Location = new Point(195, 25);
+			this.panel_rver.Name = "panel_rver";
+			this.panel_rver.Size = new Size(100, 90);
+			this.panel_rver.TabIndex = 213;
 			//
-			//button_uver_minus1
+			//button_rver_minus1
 			//
-			this.button_uver_minus1.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_minus1.FlatStyle = FlatStyle.System;
-			this.button_uver_minus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_minus1.Location = new Point(81, 70);
-			this.button_uver_minus1.Name = "button_uver_minus1";
-			this.button_uver_minus1.Size = new Size(16, 16);
-			this.button_uver_minus1.TabIndex = 222;
-			this.button_uver_minus1.Text = "--";
-			this.button_uver_minus1.UseVisualStyleBackColor = true;
-			this.button_uver_minus1.Click += new EventHandler(this.Button_rver_minus1_Click);
+			this.button_rver_minus1.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_minus1.FlatStyle = FlatStyle.System;
+			this.button_rver_minus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_minus1.Location = new Point(81, 70);
+			this.button_rver_minus1.Name = "button_rver_minus1";
+			this.button_rver_minus1.Size = new Size(16, 16);
+			this.button_rver_minus1.TabIndex = 222;
+			this.button_rver_minus1.Text = "--";
+			this.button_rver_minus1.UseVisualStyleBackColor = true;
+			this.button_rver_minus1.Click += new EventHandler(this.Button_rver_minus1_Click);
 			//
-			//button_uver_plus1
+			//button_rver_plus1
 			//
-			this.button_uver_plus1.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_plus1.FlatStyle = FlatStyle.System;
-			this.button_uver_plus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_plus1.Location = new Point(81, 5);
-			this.button_uver_plus1.Name = "button_uver_plus1";
-			this.button_uver_plus1.Size = new Size(16, 16);
-			this.button_uver_plus1.TabIndex = 221;
-			this.button_uver_plus1.Text = "+";
-			this.button_uver_plus1.UseVisualStyleBackColor = true;
-			this.button_uver_plus1.Click += new EventHandler(this.Button_rver_plus1_Click);
+			this.button_rver_plus1.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_plus1.FlatStyle = FlatStyle.System;
+			this.button_rver_plus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_plus1.Location = new Point(81, 5);
+			this.button_rver_plus1.Name = "button_rver_plus1";
+			this.button_rver_plus1.Size = new Size(16, 16);
+			this.button_rver_plus1.TabIndex = 221;
+			this.button_rver_plus1.Text = "+";
+			this.button_rver_plus1.UseVisualStyleBackColor = true;
+			this.button_rver_plus1.Click += new EventHandler(this.Button_rver_plus1_Click);
 			//
-			//button_uver_minus1000
+			//button_rver_minus1000
 			//
-			this.button_uver_minus1000.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_minus1000.FlatStyle = FlatStyle.System;
-			this.button_uver_minus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_minus1000.Location = new Point(33, 70);
-			this.button_uver_minus1000.Name = "button_uver_minus1000";
-			this.button_uver_minus1000.Size = new Size(16, 16);
-			this.button_uver_minus1000.TabIndex = 216;
-			this.button_uver_minus1000.Text = "--";
-			this.button_uver_minus1000.UseVisualStyleBackColor = true;
-			this.button_uver_minus1000.Click += new EventHandler(this.Button_rver_minus1000_Click);
+			this.button_rver_minus1000.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_minus1000.FlatStyle = FlatStyle.System;
+			this.button_rver_minus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_minus1000.Location = new Point(33, 70);
+			this.button_rver_minus1000.Name = "button_rver_minus1000";
+			this.button_rver_minus1000.Size = new Size(16, 16);
+			this.button_rver_minus1000.TabIndex = 216;
+			this.button_rver_minus1000.Text = "--";
+			this.button_rver_minus1000.UseVisualStyleBackColor = true;
+			this.button_rver_minus1000.Click += new EventHandler(this.Button_rver_minus1000_Click);
 			//
-			//button_uver_minus100
+			//button_rver_minus100
 			//
-			this.button_uver_minus100.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_minus100.FlatStyle = FlatStyle.System;
-			this.button_uver_minus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_minus100.Location = new Point(49, 70);
-			this.button_uver_minus100.Name = "button_uver_minus100";
-			this.button_uver_minus100.Size = new Size(16, 16);
-			this.button_uver_minus100.TabIndex = 218;
-			this.button_uver_minus100.Text = "--";
-			this.button_uver_minus100.UseVisualStyleBackColor = true;
-			this.button_uver_minus100.Click += new EventHandler(this.Button_rver_minus100_Click);
+			this.button_rver_minus100.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_minus100.FlatStyle = FlatStyle.System;
+			this.button_rver_minus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_minus100.Location = new Point(49, 70);
+			this.button_rver_minus100.Name = "button_rver_minus100";
+			this.button_rver_minus100.Size = new Size(16, 16);
+			this.button_rver_minus100.TabIndex = 218;
+			this.button_rver_minus100.Text = "--";
+			this.button_rver_minus100.UseVisualStyleBackColor = true;
+			this.button_rver_minus100.Click += new EventHandler(this.Button_rver_minus100_Click);
 			//
-			//button_uver_minus10
+			//button_rver_minus10
 			//
-			this.button_uver_minus10.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_minus10.FlatStyle = FlatStyle.System;
-			this.button_uver_minus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_minus10.Location = new Point(65, 70);
-			this.button_uver_minus10.Name = "button_uver_minus10";
-			this.button_uver_minus10.Size = new Size(16, 16);
-			this.button_uver_minus10.TabIndex = 220;
-			this.button_uver_minus10.Text = "--";
-			this.button_uver_minus10.UseVisualStyleBackColor = true;
-			this.button_uver_minus10.Click += new EventHandler(this.Button_rver_minus10_Click);
+			this.button_rver_minus10.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_minus10.FlatStyle = FlatStyle.System;
+			this.button_rver_minus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_minus10.Location = new Point(65, 70);
+			this.button_rver_minus10.Name = "button_rver_minus10";
+			this.button_rver_minus10.Size = new Size(16, 16);
+			this.button_rver_minus10.TabIndex = 220;
+			this.button_rver_minus10.Text = "--";
+			this.button_rver_minus10.UseVisualStyleBackColor = true;
+			this.button_rver_minus10.Click += new EventHandler(this.Button_rver_minus10_Click);
 			//
-			//button_uver_plus100
+			//button_rver_plus100
 			//
-			this.button_uver_plus100.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_plus100.FlatStyle = FlatStyle.System;
-			this.button_uver_plus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_plus100.Location = new Point(49, 5);
-			this.button_uver_plus100.Name = "button_uver_plus100";
-			this.button_uver_plus100.Size = new Size(16, 16);
-			this.button_uver_plus100.TabIndex = 217;
-			this.button_uver_plus100.Text = "+";
-			this.button_uver_plus100.UseVisualStyleBackColor = true;
-			this.button_uver_plus100.Click += new EventHandler(this.Button_rver_plus100_Click);
+			this.button_rver_plus100.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_plus100.FlatStyle = FlatStyle.System;
+			this.button_rver_plus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_plus100.Location = new Point(49, 5);
+			this.button_rver_plus100.Name = "button_rver_plus100";
+			this.button_rver_plus100.Size = new Size(16, 16);
+			this.button_rver_plus100.TabIndex = 217;
+			this.button_rver_plus100.Text = "+";
+			this.button_rver_plus100.UseVisualStyleBackColor = true;
+			this.button_rver_plus100.Click += new EventHandler(this.Button_rver_plus100_Click);
 			//
-			//button_uver_plus1000
+			//button_rver_plus1000
 			//
-			this.button_uver_plus1000.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_plus1000.FlatStyle = FlatStyle.System;
-			this.button_uver_plus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_plus1000.Location = new Point(33, 5);
-			this.button_uver_plus1000.Name = "button_uver_plus1000";
-			this.button_uver_plus1000.Size = new Size(16, 16);
-			this.button_uver_plus1000.TabIndex = 215;
-			this.button_uver_plus1000.Text = "+";
-			this.button_uver_plus1000.UseVisualStyleBackColor = true;
-			this.button_uver_plus1000.Click += new EventHandler(this.Button_rver_plus1000_Click);
+			this.button_rver_plus1000.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_plus1000.FlatStyle = FlatStyle.System;
+			this.button_rver_plus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_plus1000.Location = new Point(33, 5);
+			this.button_rver_plus1000.Name = "button_rver_plus1000";
+			this.button_rver_plus1000.Size = new Size(16, 16);
+			this.button_rver_plus1000.TabIndex = 215;
+			this.button_rver_plus1000.Text = "+";
+			this.button_rver_plus1000.UseVisualStyleBackColor = true;
+			this.button_rver_plus1000.Click += new EventHandler(this.Button_rver_plus1000_Click);
 			//
 			//numericUpDown_rver
 			//
@@ -365,10 +360,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_rver.Font = new Font("Tahoma", 21.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.numericUpDown_rver.ForeColor = Color.Black;
 			this.numericUpDown_rver.Location = new Point(2, 24);
-			Int32[] __rver_Value = new int[4];
-			__rver_Value[0] = 4096;
-			__rver_Value[1] = 0;
-			this.numericUpDown_rver.Maximum = new decimal(__rver_Value);
+			this.numericUpDown_rver.Maximum = new decimal(new int[] { 4096, 0, 0, 0 });
 			this.numericUpDown_rver.Name = "numericUpDown_rver";
 			this.numericUpDown_rver.Size = new Size(95, 43);
 			this.numericUpDown_rver.TabIndex = 214;
@@ -377,18 +369,18 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_rver.ValueChanged += new EventHandler(this.NumericUpDown_rver_ValueChanged);
 			this.numericUpDown_rver.KeyPress += new KeyPressEventHandler(this.NumericUpDown_rver_KeyPress);
 			//
-			//button_uver_plus10
+			//button_rver_plus10
 			//
-			this.button_uver_plus10.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uver_plus10.FlatStyle = FlatStyle.System;
-			this.button_uver_plus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uver_plus10.Location = new Point(65, 5);
-			this.button_uver_plus10.Name = "button_uver_plus10";
-			this.button_uver_plus10.Size = new Size(16, 16);
-			this.button_uver_plus10.TabIndex = 219;
-			this.button_uver_plus10.Text = "+";
-			this.button_uver_plus10.UseVisualStyleBackColor = true;
-			this.button_uver_plus10.Click += new EventHandler(this.Button_rver_plus10_Click);
+			this.button_rver_plus10.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rver_plus10.FlatStyle = FlatStyle.System;
+			this.button_rver_plus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rver_plus10.Location = new Point(65, 5);
+			this.button_rver_plus10.Name = "button_rver_plus10";
+			this.button_rver_plus10.Size = new Size(16, 16);
+			this.button_rver_plus10.TabIndex = 219;
+			this.button_rver_plus10.Text = "+";
+			this.button_rver_plus10.UseVisualStyleBackColor = true;
+			this.button_rver_plus10.Click += new EventHandler(this.Button_rver_plus10_Click);
 			//
 			//label_rver
 			//
@@ -432,112 +424,112 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.button_start_r.UseVisualStyleBackColor = false;
 			this.button_start_r.Click += new EventHandler(this.Button_abgleich_umin_r_umax_Click);
 			//
-			//panel_uof
+			//panel_rof
 			//
-			this.panel_uof.Controls.Add((Control)this.button_uof_minus1000);
-			this.panel_uof.Controls.Add((Control)this.button_uof_plus1000);
-			this.panel_uof.Controls.Add((Control)this.button_uof_minus100);
-			this.panel_uof.Controls.Add((Control)this.button_uof_minus10);
-			this.panel_uof.Controls.Add((Control)this.button_uof_minus1);
-			this.panel_uof.Controls.Add((Control)this.button_uof_plus10);
-			this.panel_uof.Controls.Add((Control)this.button_uof_plus100);
-			this.panel_uof.Controls.Add((Control)this.numericUpDown_rof);
-			this.panel_uof.Controls.Add((Control)this.button_uof_plus1);
-			this.panel_uof.Location = new Point(54, 25);
-			this.panel_uof.Name = "panel_uof";
-			this.panel_uof.Size = new Size(100, 90);
-			this.panel_uof.TabIndex = 204;
+			this.panel_rof.Controls.Add(this.button_rof_minus1000);
+			this.panel_rof.Controls.Add(this.button_rof_plus1000);
+			this.panel_rof.Controls.Add(this.button_rof_minus100);
+			this.panel_rof.Controls.Add(this.button_rof_minus10);
+			this.panel_rof.Controls.Add(this.button_rof_minus1);
+			this.panel_rof.Controls.Add(this.button_rof_plus10);
+			this.panel_rof.Controls.Add(this.button_rof_plus100);
+			this.panel_rof.Controls.Add(this.numericUpDown_rof);
+			this.panel_rof.Controls.Add(this.button_rof_plus1);
+			this.panel_rof.Location = new Point(54, 25);
+			this.panel_rof.Name = "panel_rof";
+			this.panel_rof.Size = new Size(100, 90);
+			this.panel_rof.TabIndex = 204;
 			//
-			//button_uof_minus1000
+			//button_rof_minus1000
 			//
-			this.button_uof_minus1000.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_minus1000.FlatStyle = FlatStyle.System;
-			this.button_uof_minus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_minus1000.Location = new Point(33, 70);
-			this.button_uof_minus1000.Name = "button_uof_minus1000";
-			this.button_uof_minus1000.Size = new Size(16, 16);
-			this.button_uof_minus1000.TabIndex = 213;
-			this.button_uof_minus1000.Text = "--";
-			this.button_uof_minus1000.UseVisualStyleBackColor = true;
-			this.button_uof_minus1000.Click += new EventHandler(this.Button_rof_minus1000_Click);
+			this.button_rof_minus1000.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_minus1000.FlatStyle = FlatStyle.System;
+			this.button_rof_minus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_minus1000.Location = new Point(33, 70);
+			this.button_rof_minus1000.Name = "button_rof_minus1000";
+			this.button_rof_minus1000.Size = new Size(16, 16);
+			this.button_rof_minus1000.TabIndex = 213;
+			this.button_rof_minus1000.Text = "--";
+			this.button_rof_minus1000.UseVisualStyleBackColor = true;
+			this.button_rof_minus1000.Click += new EventHandler(this.Button_rof_minus1000_Click);
 			//
-			//button_uof_plus1000
+			//button_rof_plus1000
 			//
-			this.button_uof_plus1000.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_plus1000.FlatStyle = FlatStyle.System;
-			this.button_uof_plus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_plus1000.Location = new Point(33, 5);
-			this.button_uof_plus1000.Name = "button_uof_plus1000";
-			this.button_uof_plus1000.Size = new Size(16, 16);
-			this.button_uof_plus1000.TabIndex = 212;
-			this.button_uof_plus1000.Text = "+";
-			this.button_uof_plus1000.UseVisualStyleBackColor = true;
-			this.button_uof_plus1000.Click += new EventHandler(this.Button_rof_plus1000_Click);
+			this.button_rof_plus1000.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_plus1000.FlatStyle = FlatStyle.System;
+			this.button_rof_plus1000.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_plus1000.Location = new Point(33, 5);
+			this.button_rof_plus1000.Name = "button_rof_plus1000";
+			this.button_rof_plus1000.Size = new Size(16, 16);
+			this.button_rof_plus1000.TabIndex = 212;
+			this.button_rof_plus1000.Text = "+";
+			this.button_rof_plus1000.UseVisualStyleBackColor = true;
+			this.button_rof_plus1000.Click += new EventHandler(this.Button_rof_plus1000_Click);
 			//
-			//button_uof_minus100
+			//button_rof_minus100
 			//
-			this.button_uof_minus100.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_minus100.FlatStyle = FlatStyle.System;
-			this.button_uof_minus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_minus100.Location = new Point(49, 70);
-			this.button_uof_minus100.Name = "button_uof_minus100";
-			this.button_uof_minus100.Size = new Size(16, 16);
-			this.button_uof_minus100.TabIndex = 207;
-			this.button_uof_minus100.Text = "--";
-			this.button_uof_minus100.UseVisualStyleBackColor = true;
-			this.button_uof_minus100.Click += new EventHandler(this.Button_rof_minus100_Click);
+			this.button_rof_minus100.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_minus100.FlatStyle = FlatStyle.System;
+			this.button_rof_minus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_minus100.Location = new Point(49, 70);
+			this.button_rof_minus100.Name = "button_rof_minus100";
+			this.button_rof_minus100.Size = new Size(16, 16);
+			this.button_rof_minus100.TabIndex = 207;
+			this.button_rof_minus100.Text = "--";
+			this.button_rof_minus100.UseVisualStyleBackColor = true;
+			this.button_rof_minus100.Click += new EventHandler(this.Button_rof_minus100_Click);
 			//
-			//button_uof_minus10
+			//button_rof_minus10
 			//
-			this.button_uof_minus10.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_minus10.FlatStyle = FlatStyle.System;
-			this.button_uof_minus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_minus10.Location = new Point(65, 70);
-			this.button_uof_minus10.Name = "button_uof_minus10";
-			this.button_uof_minus10.Size = new Size(16, 16);
-			this.button_uof_minus10.TabIndex = 209;
-			this.button_uof_minus10.Text = "--";
-			this.button_uof_minus10.UseVisualStyleBackColor = true;
-			this.button_uof_minus10.Click += new EventHandler(this.Button_rof_minus10_Click);
+			this.button_rof_minus10.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_minus10.FlatStyle = FlatStyle.System;
+			this.button_rof_minus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_minus10.Location = new Point(65, 70);
+			this.button_rof_minus10.Name = "button_rof_minus10";
+			this.button_rof_minus10.Size = new Size(16, 16);
+			this.button_rof_minus10.TabIndex = 209;
+			this.button_rof_minus10.Text = "--";
+			this.button_rof_minus10.UseVisualStyleBackColor = true;
+			this.button_rof_minus10.Click += new EventHandler(this.Button_rof_minus10_Click);
 			//
-			//button_uof_minus1
+			//button_rof_minus1
 			//
-			this.button_uof_minus1.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_minus1.FlatStyle = FlatStyle.System;
-			this.button_uof_minus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_minus1.Location = new Point(81, 70);
-			this.button_uof_minus1.Name = "button_uof_minus1";
-			this.button_uof_minus1.Size = new Size(16, 16);
-			this.button_uof_minus1.TabIndex = 211;
-			this.button_uof_minus1.Text = "--";
-			this.button_uof_minus1.UseVisualStyleBackColor = true;
-			this.button_uof_minus1.Click += new EventHandler(this.Button_rof_minus1_Click);
+			this.button_rof_minus1.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_minus1.FlatStyle = FlatStyle.System;
+			this.button_rof_minus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_minus1.Location = new Point(81, 70);
+			this.button_rof_minus1.Name = "button_rof_minus1";
+			this.button_rof_minus1.Size = new Size(16, 16);
+			this.button_rof_minus1.TabIndex = 211;
+			this.button_rof_minus1.Text = "--";
+			this.button_rof_minus1.UseVisualStyleBackColor = true;
+			this.button_rof_minus1.Click += new EventHandler(this.Button_rof_minus1_Click);
 			//
-			//button_uof_plus10
+			//button_rof_plus10
 			//
-			this.button_uof_plus10.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_plus10.FlatStyle = FlatStyle.System;
-			this.button_uof_plus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_plus10.Location = new Point(65, 5);
-			this.button_uof_plus10.Name = "button_uof_plus10";
-			this.button_uof_plus10.Size = new Size(16, 16);
-			this.button_uof_plus10.TabIndex = 208;
-			this.button_uof_plus10.Text = "+";
-			this.button_uof_plus10.UseVisualStyleBackColor = true;
-			this.button_uof_plus10.Click += new EventHandler(this.Button_rof_plus10_Click);
+			this.button_rof_plus10.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_plus10.FlatStyle = FlatStyle.System;
+			this.button_rof_plus10.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_plus10.Location = new Point(65, 5);
+			this.button_rof_plus10.Name = "button_rof_plus10";
+			this.button_rof_plus10.Size = new Size(16, 16);
+			this.button_rof_plus10.TabIndex = 208;
+			this.button_rof_plus10.Text = "+";
+			this.button_rof_plus10.UseVisualStyleBackColor = true;
+			this.button_rof_plus10.Click += new EventHandler(this.Button_rof_plus10_Click);
 			//
-			//button_uof_plus100
+			//button_rof_plus100
 			//
-			this.button_uof_plus100.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_plus100.FlatStyle = FlatStyle.System;
-			this.button_uof_plus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_plus100.Location = new Point(49, 5);
-			this.button_uof_plus100.Name = "button_uof_plus100";
-			this.button_uof_plus100.Size = new Size(16, 16);
-			this.button_uof_plus100.TabIndex = 206;
-			this.button_uof_plus100.Text = "+";
-			this.button_uof_plus100.UseVisualStyleBackColor = true;
-			this.button_uof_plus100.Click += new EventHandler(this.Button_rof_plus100_Click);
+			this.button_rof_plus100.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_plus100.FlatStyle = FlatStyle.System;
+			this.button_rof_plus100.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_plus100.Location = new Point(49, 5);
+			this.button_rof_plus100.Name = "button_rof_plus100";
+			this.button_rof_plus100.Size = new Size(16, 16);
+			this.button_rof_plus100.TabIndex = 206;
+			this.button_rof_plus100.Text = "+";
+			this.button_rof_plus100.UseVisualStyleBackColor = true;
+			this.button_rof_plus100.Click += new EventHandler(this.Button_rof_plus100_Click);
 			//
 			//numericUpDown_rof
 			//
@@ -545,10 +537,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_rof.Font = new Font("Tahoma", 21.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.numericUpDown_rof.ForeColor = Color.Black;
 			this.numericUpDown_rof.Location = new Point(2, 24);
-			Int32[] __rof_Value = new int[4];
-			__rof_Value[0] = 1023;
-			__rof_Value[1] = 0;
-			this.numericUpDown_rof.Maximum = new decimal(__rof_Value);
+			this.numericUpDown_rof.Maximum = new decimal(new int[] { 1023, 0, 0, 0 });
 			this.numericUpDown_rof.Name = "numericUpDown_rof";
 			this.numericUpDown_rof.Size = new Size(95, 43);
 			this.numericUpDown_rof.TabIndex = 205;
@@ -557,18 +546,18 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_rof.ValueChanged += new EventHandler(this.NumericUpDown_rof_ValueChanged);
 			this.numericUpDown_rof.KeyPress += new KeyPressEventHandler(this.NumericUpDown_rof_KeyPress);
 			//
-			//button_uof_plus1
+			//button_rof_plus1
 			//
-			this.button_uof_plus1.FlatAppearance.BorderColor = Color.DimGray;
-			this.button_uof_plus1.FlatStyle = FlatStyle.System;
-			this.button_uof_plus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.button_uof_plus1.Location = new Point(81, 5);
-			this.button_uof_plus1.Name = "button_uof_plus1";
-			this.button_uof_plus1.Size = new Size(16, 16);
-			this.button_uof_plus1.TabIndex = 210;
-			this.button_uof_plus1.Text = "+";
-			this.button_uof_plus1.UseVisualStyleBackColor = true;
-			this.button_uof_plus1.Click += new EventHandler(this.Button_rof_plus1_Click);
+			this.button_rof_plus1.FlatAppearance.BorderColor = Color.DimGray;
+			this.button_rof_plus1.FlatStyle = FlatStyle.System;
+			this.button_rof_plus1.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.button_rof_plus1.Location = new Point(81, 5);
+			this.button_rof_plus1.Name = "button_rof_plus1";
+			this.button_rof_plus1.Size = new Size(16, 16);
+			this.button_rof_plus1.TabIndex = 210;
+			this.button_rof_plus1.Text = "+";
+			this.button_rof_plus1.UseVisualStyleBackColor = true;
+			this.button_rof_plus1.Click += new EventHandler(this.Button_rof_plus1_Click);
 			//
 			//label_rof
 			//
@@ -594,9 +583,9 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			this.panel_shutd.BackColor = Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(237)))), ((int)(((byte)(251)))));
 			this.panel_shutd.BorderStyle = BorderStyle.FixedSingle;
-			this.panel_shutd.Controls.Add((Control)this.label_shutd);
-			this.panel_shutd.Controls.Add((Control)this.radioButton_shutd_off);
-			this.panel_shutd.Controls.Add((Control)this.radioButton_shutd_on);
+			this.panel_shutd.Controls.Add(this.label_shutd);
+			this.panel_shutd.Controls.Add(this.radioButton_shutd_off);
+			this.panel_shutd.Controls.Add(this.radioButton_shutd_on);
 			this.panel_shutd.Location = new Point(525, 175);
 			this.panel_shutd.Name = "panel_shutd";
 			this.panel_shutd.Size = new Size(140, 65);
@@ -644,21 +633,21 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			this.panel_r.BackColor = Color.MintCream;
 			this.panel_r.BorderStyle = BorderStyle.FixedSingle;
-			this.panel_r.Controls.Add((Control)this.button_r_unendlich);
-			this.panel_r.Controls.Add((Control)this.button_r4);
-			this.panel_r.Controls.Add((Control)this.button_r3);
-			this.panel_r.Controls.Add((Control)this.button_r2);
-			this.panel_r.Controls.Add((Control)this.button_r6);
-			this.panel_r.Controls.Add((Control)this.button_r5);
-			this.panel_r.Controls.Add((Control)this.button_r1);
-			this.panel_r.Controls.Add((Control)this.numericUpDown_rdc);
-			this.panel_r.Controls.Add((Control)this.label_rdc);
-			this.panel_r.Controls.Add((Control)this.numericUpDown_ric);
-			this.panel_r.Controls.Add((Control)this.label_ric);
-			this.panel_r.Controls.Add((Control)this.panel_r_bereich);
-			this.panel_r.Controls.Add((Control)this.label_r_s);
-			this.panel_r.Controls.Add((Control)this.numericUpDown_r);
-			this.panel_r.Controls.Add((Control)this.label_r);
+			this.panel_r.Controls.Add(this.button_r_unendlich);
+			this.panel_r.Controls.Add(this.button_r4);
+			this.panel_r.Controls.Add(this.button_r3);
+			this.panel_r.Controls.Add(this.button_r2);
+			this.panel_r.Controls.Add(this.button_r6);
+			this.panel_r.Controls.Add(this.button_r5);
+			this.panel_r.Controls.Add(this.button_r1);
+			this.panel_r.Controls.Add(this.numericUpDown_rdc);
+			this.panel_r.Controls.Add(this.label_rdc);
+			this.panel_r.Controls.Add(this.numericUpDown_ric);
+			this.panel_r.Controls.Add(this.label_ric);
+			this.panel_r.Controls.Add(this.panel_r_bereich);
+			this.panel_r.Controls.Add(this.label_r_s);
+			this.panel_r.Controls.Add(this.numericUpDown_r);
+			this.panel_r.Controls.Add(this.label_r);
 			this.panel_r.Location = new Point(315, 515);
 			this.panel_r.Name = "panel_r";
 			this.panel_r.Size = new Size(350, 165);
@@ -775,9 +764,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_rdc.BackColor = Color.White;
 			this.numericUpDown_rdc.ForeColor = Color.Black;
 			this.numericUpDown_rdc.Location = new Point(290, 70);
-			Int32[] __rdc_Value = new int[4];
-			__rdc_Value[0] = 3;
-			this.numericUpDown_rdc.Maximum = new decimal(__rdc_Value);
+			this.numericUpDown_rdc.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
 			this.numericUpDown_rdc.Name = "numericUpDown_rdc";
 			this.numericUpDown_rdc.Size = new Size(50, 23);
 			this.numericUpDown_rdc.TabIndex = 245;
@@ -802,9 +789,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			this.numericUpDown_ric.BackColor = Color.White;
 			this.numericUpDown_ric.ForeColor = Color.Black;
 			this.numericUpDown_ric.Location = new Point(290, 40);
-			Int32[] __ric_Value = new int[4];
-			__ric_Value[0] = 7;
-			this.numericUpDown_ric.Maximum = new decimal(__ric_Value);
+			this.numericUpDown_ric.Maximum = new decimal(new int[] { 7, 0, 0, 0 });
 			this.numericUpDown_ric.Name = "numericUpDown_ric";
 			this.numericUpDown_ric.Size = new Size(50, 23);
 			this.numericUpDown_ric.TabIndex = 243;
@@ -826,9 +811,9 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			//panel_r_bereich
 			//
-			this.panel_r_bereich.Controls.Add((Control)this.radioButton_r_100s);
-			this.panel_r_bereich.Controls.Add((Control)this.radioButton_r_10s);
-			this.panel_r_bereich.Controls.Add((Control)this.radioButton_r_1s);
+			this.panel_r_bereich.Controls.Add(this.radioButton_r_100s);
+			this.panel_r_bereich.Controls.Add(this.radioButton_r_10s);
+			this.panel_r_bereich.Controls.Add(this.radioButton_r_1s);
 			this.panel_r_bereich.Location = new Point(5, 65);
 			this.panel_r_bereich.Name = "panel_r_bereich";
 			this.panel_r_bereich.Size = new Size(195, 30);
@@ -915,15 +900,15 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			this.panel_is.BackColor = Color.AntiqueWhite;
 			this.panel_is.BorderStyle = BorderStyle.FixedSingle;
-			this.panel_is.Controls.Add((Control)this.button_is4);
-			this.panel_is.Controls.Add((Control)this.button_is3);
-			this.panel_is.Controls.Add((Control)this.button_is2);
-			this.panel_is.Controls.Add((Control)this.button_is6);
-			this.panel_is.Controls.Add((Control)this.button_is5);
-			this.panel_is.Controls.Add((Control)this.button_is1);
-			this.panel_is.Controls.Add((Control)this.label_is_a);
-			this.panel_is.Controls.Add((Control)this.numericUpDown_is);
-			this.panel_is.Controls.Add((Control)this.label_is);
+			this.panel_is.Controls.Add(this.button_is4);
+			this.panel_is.Controls.Add(this.button_is3);
+			this.panel_is.Controls.Add(this.button_is2);
+			this.panel_is.Controls.Add(this.button_is6);
+			this.panel_is.Controls.Add(this.button_is5);
+			this.panel_is.Controls.Add(this.button_is1);
+			this.panel_is.Controls.Add(this.label_is_a);
+			this.panel_is.Controls.Add(this.numericUpDown_is);
+			this.panel_is.Controls.Add(this.label_is);
 			this.panel_is.Location = new Point(315, 175);
 			this.panel_is.Name = "panel_is";
 			this.panel_is.Size = new Size(180, 165);
@@ -1056,8 +1041,8 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			this.panel_sense.BackColor = Color.Beige;
 			this.panel_sense.BorderStyle = BorderStyle.FixedSingle;
-			this.panel_sense.Controls.Add((Control)this.panel_sen);
-			this.panel_sense.Controls.Add((Control)this.label_sense);
+			this.panel_sense.Controls.Add(this.panel_sen);
+			this.panel_sense.Controls.Add(this.label_sense);
 			this.panel_sense.Location = new Point(525, 245);
 			this.panel_sense.Name = "panel_sense";
 			this.panel_sense.Size = new Size(140, 70);
@@ -1065,8 +1050,8 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			//panel_sen
 			//
-			this.panel_sen.Controls.Add((Control)this.radioButton_sen_off);
-			this.panel_sen.Controls.Add((Control)this.radioButton_sen_on);
+			this.panel_sen.Controls.Add(this.radioButton_sen_off);
+			this.panel_sen.Controls.Add(this.radioButton_sen_on);
 			this.panel_sen.Location = new Point(10, 30);
 			this.panel_sen.Name = "panel_sen";
 			this.panel_sen.Size = new Size(125, 35);
@@ -1114,15 +1099,15 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 			//
 			this.panel_umin.BackColor = Color.AliceBlue;
 			this.panel_umin.BorderStyle = BorderStyle.FixedSingle;
-			this.panel_umin.Controls.Add((Control)this.button_umin4);
-			this.panel_umin.Controls.Add((Control)this.button_umin3);
-			this.panel_umin.Controls.Add((Control)this.button_umin2);
-			this.panel_umin.Controls.Add((Control)this.button_umin6);
-			this.panel_umin.Controls.Add((Control)this.button_umin5);
-			this.panel_umin.Controls.Add((Control)this.button_umin1);
-			this.panel_umin.Controls.Add((Control)this.label_umin_v);
-			this.panel_umin.Controls.Add((Control)this.numericUpDown_umin);
-			this.panel_umin.Controls.Add((Control)this.label_umin);
+			this.panel_umin.Controls.Add(this.button_umin4);
+			this.panel_umin.Controls.Add(this.button_umin3);
+			this.panel_umin.Controls.Add(this.button_umin2);
+			this.panel_umin.Controls.Add(this.button_umin6);
+			this.panel_umin.Controls.Add(this.button_umin5);
+			this.panel_umin.Controls.Add(this.button_umin1);
+			this.panel_umin.Controls.Add(this.label_umin_v);
+			this.panel_umin.Controls.Add(this.numericUpDown_umin);
+			this.panel_umin.Controls.Add(this.label_umin);
 			this.panel_umin.Location = new Point(315, 345);
 			this.panel_umin.Name = "panel_umin";
 			this.panel_umin.Size = new Size(180, 165);

@@ -379,27 +379,27 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         private NumericUpDown numericUpDown_erc;
         private Label label_erc;
         private Panel panel_abgleich_r;
-        private Panel panel_uver;
-        private Button button_uver_minus1;
-        private Button button_uver_plus1;
-        private Button button_uver_minus1000;
-        private Button button_uver_minus100;
-        private Button button_uver_minus10;
-        private Button button_uver_plus100;
-        private Button button_uver_plus1000;
+        private Panel panel_rver;
+        private Button button_rver_minus1;
+        private Button button_rver_plus1;
+        private Button button_rver_minus1000;
+        private Button button_rver_minus100;
+        private Button button_rver_minus10;
+        private Button button_rver_plus100;
+        private Button button_rver_plus1000;
         private NumericUpDown numericUpDown_rver;
-        private Button button_uver_plus10;
+        private Button button_rver_plus10;
         private Label label_rver;
         private Button button_speichern_r;
         private Button button_start_r;
-        private Panel panel_uof;
-        private Button button_uof_minus100;
-        private Button button_uof_minus10;
-        private Button button_uof_minus1;
-        private Button button_uof_plus10;
-        private Button button_uof_plus100;
+        private Panel panel_rof;
+        private Button button_rof_minus100;
+        private Button button_rof_minus10;
+        private Button button_rof_minus1;
+        private Button button_rof_plus10;
+        private Button button_rof_plus100;
         private NumericUpDown numericUpDown_rof;
-        private Button button_uof_plus1;
+        private Button button_rof_plus1;
         private Label label_rof;
         private Label label_abgleich_r;
         private Panel panel_shutd;
@@ -480,8 +480,8 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         /// </summary>
         private SerialPort serialPort1;
         private Button button_r_unendlich;
-        private Button button_uof_minus1000;
-        private Button button_uof_plus1000;
+        private Button button_rof_minus1000;
+        private Button button_rof_plus1000;
         /// <summary>
         /// Stays null unless the designer creates a container in InitializeComponent. Code that
         /// disposes it has to allow for null.
