@@ -20,7 +20,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
             if (serialPort1.IsOpen == false) return;
             int i_result;
             int i_pos;
-            int i_benutztebits;
+            int i_zeichen;
             int i_wert;
             decimal result_value;
             string[] s;
@@ -30,8 +30,6 @@ namespace JJ_Calibration_Electronic_Loads_V5x
                 // Appends to the fragment left over from the previous call, so a reply split
                 // across several DataReceived events is joined again before it is parsed.
                 s_empfangen = s_empfangen + serialPort1.ReadExisting();
-                s = new string[100000]; 
-                result = new char[1000];
                 // A complete reply is a piece that ends in "\n" after splitting on '\r'. When the
                 // buffer ends exactly in "\n", the added "\r" makes the last reply a complete
                 // piece and leaves only an empty tail. For example, "ui=12\n" becomes "ui=12\n\r"
@@ -120,17 +118,17 @@ namespace JJ_Calibration_Electronic_Loads_V5x
                                 // place. A suffix letter scales everything read so far, so it only
                                 // works after the digits. For example, "1500m" gives 1500 / 1000 =
                                 // 1.5, "2s" gives 2000, and "3u" gives 0.000003.
-                                for (i_benutztebits = 0; i_benutztebits <= result.GetUpperBound(0); i_benutztebits++)
+                                for (i_zeichen = 0; i_zeichen <= result.GetUpperBound(0); i_zeichen++)
                                 {
-                                    if (result[i_benutztebits] == 'u') result_value = result_value / 1000000;
-                                    else if (result[i_benutztebits] == 'm') result_value = result_value / 1000;
-                                    else if (result[i_benutztebits] == 's') result_value = result_value * 1000;
+                                    if (result[i_zeichen] == 'u') result_value = result_value / 1000000;
+                                    else if (result[i_zeichen] == 'm') result_value = result_value / 1000;
+                                    else if (result[i_zeichen] == 's') result_value = result_value * 1000;
                                     else
                                     {
                                         // Any character other than u, m or s goes through this
                                         // branch with its character code minus '0'.
                                         result_value = result_value * 10;
-                                        result_value = result_value + ((int)(result[i_benutztebits]) - '0');
+                                        result_value = result_value + (result[i_zeichen] - '0');
                                     }
                                 }
                                 // The cast truncates toward zero, so 1.5 becomes 1. A value
