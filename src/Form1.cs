@@ -223,7 +223,7 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         {
           // Sets typ_d when typ_array[8] is 3, 4 or 5; typ_e needs 4 or 5, typ_f only 5, so each
           // later type also implies the earlier ones.
-          if (!(typ_array[8] != 3 && typ_array[8] != 4) || typ_array[8] == 5)
+          if (typ_array[8] == 3 || typ_array[8] == 4 || typ_array[8] == 5)
             GlobalRef.typ_d = true;
           else
             GlobalRef.typ_d = false;

@@ -34,8 +34,8 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         }
 
         /// <summary>
-        /// A spin or typed change queues the new value at once. Setting umaxic_abfragen marks the
-        /// field as changed by the operator.
+        /// A spin or typed change queues the new value at once. Setting umaxic_abfragen lets the
+        /// poll read the value back again.
         /// </summary>
         private void NumericUpDown_umaxic_ValueChanged(object sender, EventArgs e)
         {
@@ -44,8 +44,8 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         }
 
         /// <summary>
-        /// Only Enter keeps the flag set. Any other key clears it, so a value that is half typed is
-        /// not marked. The same pattern repeats for every numeric field below.
+        /// Only Enter sets the flag. Any other key clears it, so the poll does not overwrite a value
+        /// that is half typed. The same pattern repeats for every numeric field below.
         /// </summary>
         private void NumericUpDown_umaxic_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -174,11 +174,11 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 
             serialPort1.Close();
 
-            Form3 Form3 = new Form3();
-            AddOwnedForm(Form3);
+            Form3 form3 = new Form3();
+            AddOwnedForm(form3);
             
-            Form3.ShowDialog();
-            Form3.Dispose();
+            form3.ShowDialog();
+            form3.Dispose();
 
             Port_oeffnen();
         }
