@@ -7,22 +7,10 @@ namespace JJ_Calibration_Electronic_Loads_V5x
 {
     public partial class Form2 : Form
     {
-        /// <summary>
-        /// Declared without an initializer, so this string starts as null and any read before the
-        /// first assignment sees null rather than an empty string.
-        /// </summary>
         private string s_empfangen;
         private string s_senden;
-        /// <summary>
-        /// Both integer counters start at zero, because the language zero-initialises fields that
-        /// have no initializer.
-        /// </summary>
         private int zaehler_timer1;
         private int fehler_kommunikation;
-        /// <summary>
-        /// The _abfragen flags below start as false. Every flag that an event handler or the timer
-        /// tests stays false until code sets it.
-        /// </summary>
         private bool id_abfragen;
         private bool is_abfragen;
         private bool r_abfragen;
@@ -50,10 +38,6 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         private bool rver1_abfragen;
         private bool uminof_abfragen;
         private bool uminver_abfragen;
-        /// <summary>
-        /// This flag sits among the _abfragen flags but follows a different naming pattern. Like
-        /// them, it starts as false.
-        /// </summary>
         private bool speichern_fertig;
         private bool umaxof_abfragen;
         private bool umaxver_abfragen;
@@ -67,9 +51,6 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         private bool idafver_abfragen;
         private bool iiafof_abfragen;
         private bool iiafver_abfragen;
-        /// <summary>
-        /// Starts at 0m until assigned.
-        /// </summary>
         private decimal teiler_zeit;
         private Panel panel_analog;
         private Panel panel_abgleich_iiaf;
@@ -482,10 +463,6 @@ namespace JJ_Calibration_Electronic_Loads_V5x
         private Button button_r_unendlich;
         private Button button_rof_minus1000;
         private Button button_rof_plus1000;
-        /// <summary>
-        /// Stays null unless the designer creates a container in InitializeComponent. Code that
-        /// disposes it has to allow for null.
-        /// </summary>
         private IContainer components = null;
         public Form2()
         {
